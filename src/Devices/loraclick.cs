@@ -50,25 +50,25 @@ namespace LoraClicker.Devices
             byte[] deveui = new byte[8];
             byte[] appEui = new byte[8];
             byte[] AppKey = new byte[16];
-            short[] devinfo = new short[17];
+            short[] keys = new short[17];
             bool Result = false;
-            if (mb.SendFc4(0x01, 0x9000, 17, ref devinfo) == true)
+            if (mb.SendFc4(0x01, 0x9000, 17, ref keys) == true)
             {
-                // Registers are taken last to first, low byte first, so devinfo[4]=0x1234 starts
+                // Registers are taken last to first, low byte first, so keys[4]=0x1234 starts
                 // deveui with 34 12; register 0 is never used.
                 for (int i =0;i<4;i++)
                 {
-                    deveui[(i * 2)] = (byte)(devinfo[4-i] & 0xff);
-                    deveui[(i * 2)+1] = (byte)(devinfo[4 - i] >> 8);
+                    deveui[(i * 2)] = (byte)(keys[4-i] & 0xff);
+                    deveui[(i * 2)+1] = (byte)(keys[4 - i] >> 8);
 
-                    appEui[(i * 2)] = (byte)(devinfo[8 - i] & 0xff);
-                    appEui[(i * 2) + 1] = (byte)(devinfo[8 - i] >> 8);
+                    appEui[(i * 2)] = (byte)(keys[8 - i] & 0xff);
+                    appEui[(i * 2) + 1] = (byte)(keys[8 - i] >> 8);
                 }
                 // AppKey is built the same way from registers 16 down to 9.
                 for (int i = 0;i<8;i++)
                 {
-                    AppKey[(i * 2)] = (byte)(devinfo[16-i] & 0xff);
-                    AppKey[(i * 2) + 1] = (byte)(devinfo[16 - i] >> 8);
+                    AppKey[(i * 2)] = (byte)(keys[16-i] & 0xff);
+                    AppKey[(i * 2) + 1] = (byte)(keys[16 - i] >> 8);
                 }
                 tDeveui = ByteArrayToString(deveui);
                 tAppEui = ByteArrayToString(appEui);
